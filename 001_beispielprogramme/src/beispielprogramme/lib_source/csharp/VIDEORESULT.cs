@@ -1,0 +1,10 @@
+namespace IpPbxClMgr
+{
+	public enum VIDEORESULT
+	{
+		VideoResultNone,
+		VideoResultOK,
+		VideoResultFailed,
+		VideoResultDeny
+	}
+}
