@@ -19,5 +19,11 @@ namespace IpPbxClMgr
 		public extern virtual void SuspendVideo();
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
 		public extern virtual void ResumeVideo();
+		public extern virtual void add_OnStartVideoAck(IVideoSessionEvents_OnStartVideoAckEventHandler handler);
+		public extern virtual void remove_OnStartVideoAck(IVideoSessionEvents_OnStartVideoAckEventHandler handler);
+		public extern virtual void add_OnStopVideoAck(IVideoSessionEvents_OnStopVideoAckEventHandler handler);
+		public extern virtual void remove_OnStopVideoAck(IVideoSessionEvents_OnStopVideoAckEventHandler handler);
+		public extern virtual void add_OnStoppedVideo(IVideoSessionEvents_OnStoppedVideoEventHandler handler);
+		public extern virtual void remove_OnStoppedVideo(IVideoSessionEvents_OnStoppedVideoEventHandler handler);
 	}
 }

@@ -899,5 +899,13 @@ namespace IpPbxClMgr {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void StopRingingSound();
+        
+        public virtual extern void add_DispOnLineMgrNotification(IClientLineMgrEventsDisp_DispOnLineMgrNotificationEventHandler handler);
+        
+        public virtual extern void remove_DispOnLineMgrNotification(IClientLineMgrEventsDisp_DispOnLineMgrNotificationEventHandler handler);
+        
+        public virtual extern void add_PubOnLineMgrNotification(IClientLineMgrEventsPub_PubOnLineMgrNotificationEventHandler handler);
+        
+        public virtual extern void remove_PubOnLineMgrNotification(IClientLineMgrEventsPub_PubOnLineMgrNotificationEventHandler handler);
     }
 }
