@@ -7,7 +7,7 @@ using System.Security;
 using System.Threading;
 
 [SuppressUnmanagedCodeSecurity]
-internal partial class Module1
+internal partial class NativeBlob
 {
     [FixedAddressValueType]
     internal static int exitCallbackStarted;
@@ -42,102 +42,79 @@ internal partial class Module1
     [FixedAddressValueType]
     internal static unsafe delegate*<void>* __onexitend_app_domain;
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("msvcrt")]
     public static extern unsafe void* _getFiberPtrId();
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern void _amsg_exit(int p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("msvcrt")]
     public static extern void __security_init_cookie();
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.StdCall, SetLastError = true, ExactSpelling = false)]
     public static extern void Sleep(uint p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern void ns(string p0, Exception p1);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern void ns(string p0);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern void nt();
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern void nu(Exception p0, Exception p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern void nv(EventHandler p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern void _cexit();
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe void* _encode_pointer(void* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe void* _decode_pointer(void* p0);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe void* _encoded_null();
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe void* realloc(void* p0, uint p1);
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe void* malloc(uint p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe int wcscpy_s(char* p0, uint p1, char* p2);
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe void* @new(uint p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe void delete(void* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe void free(void* p0);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern int __CxxQueryExceptionSize();
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe int __CxxDetectRethrow(void* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
     [return: MarshalAs(UnmanagedType.U1)]
