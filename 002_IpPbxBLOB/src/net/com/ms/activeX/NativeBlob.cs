@@ -103,7 +103,7 @@ internal partial class NativeBlob
         {
             SClPhoneSettings* phone = (SClPhoneSettings*)e;
             ClearWString(&phone->m_sPhoneType);
-            ClearList(&phone->m_ProgKeySettings, k => DeleteProgKey((SClProgKeySetting*)k, 1));
+            ClearProgKeys(&phone->m_ProgKeySettings);
             delete(phone);
         });
         ClearList(&self->m_SpecialRelation, e => DeleteSpecialRelation((SClSpecialRelation*)e, 1));
@@ -114,12 +114,10 @@ internal partial class NativeBlob
     // jm: assigns the prog keys of source to target.
     internal static unsafe void jm(u* target, u* source)
     {
-        ClearList(target, k => DeleteProgKey((SClProgKeySetting*)k, 1));
+        ClearProgKeys(target);
         for (int index = 0; index < GetListUCount(source); index++)
         {
-            SClProgKeySetting* progKey = ConstructProgKey((SClProgKeySetting*)@new((uint)sizeof(SClProgKeySetting)));
-            CloneProgKey((SClProgKeySetting*)ListItem(source, index), progKey);
-            ListAdd(target, progKey);
+            CloneProgKey((SClProgKeySetting*)ListItem(source, index), AddProgKey(target));
         }
     }
 
@@ -137,15 +135,26 @@ internal partial class NativeBlob
     {
         int count = *(int*)pBuffer;
         pBuffer += 32;
-        ClearList(self, k => DeleteProgKey((SClProgKeySetting*)k, 1));
+        ClearProgKeys(self);
         for (int index = 0; index < count; index++)
         {
-            SClProgKeySetting* progKey = ConstructProgKey((SClProgKeySetting*)@new((uint)sizeof(SClProgKeySetting)));
-            pBuffer = LoadProgKeyFromBuffer(progKey, pBuffer + 4, 0);
-            ListAdd(self, progKey);
+            pBuffer = LoadProgKeyFromBuffer(AddProgKey(self), pBuffer + 4, 0);
         }
         *pCount = count;
         return pBuffer;
+    }
+
+    private static unsafe void ClearProgKeys(u* list)
+    {
+        ClearList(list, k => DeleteProgKey((SClProgKeySetting*)k, 1));
+    }
+
+    // Appends a new, constructed prog key to the list.
+    private static unsafe SClProgKeySetting* AddProgKey(u* list)
+    {
+        SClProgKeySetting* progKey = ConstructProgKey((SClProgKeySetting*)@new((uint)sizeof(SClProgKeySetting)));
+        ListAdd(list, progKey);
+        return progKey;
     }
 
     internal static unsafe SClPrivateUserAttributes* ConstructUserAttributes(SClPrivateUserAttributes* self)
