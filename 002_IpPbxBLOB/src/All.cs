@@ -83,7 +83,7 @@ namespace IpPbxBLOB
 		public DateTime m_LatestCallbackRequestTimeStamp;
 		public int m_iCallerListState;
 
-		public UserSettings (UserSettings objother)
+		public UserSettings (UserSettings objother) : this ()
 		{
 			if (this != objother)
 			{
@@ -131,22 +131,14 @@ namespace IpPbxBLOB
 
 		public bool op_Assign (UserSettings objother)
 		{
-			m_HotkeySettings = new HotKeyStruct [objother.m_HotkeySettings.Length];
-			m_HotkeySettings = objother.m_HotkeySettings;
-			m_LineKeySettings = new CLineKeySetting [objother.m_LineKeySettings.Length];
-			m_LineKeySettings = objother.m_LineKeySettings;
-			m_NameKeySettings = new CNameKeySetting [objother.m_NameKeySettings.Length];
-			m_NameKeySettings = objother.m_NameKeySettings;
-			m_PhoneSettings = new CPhoneSettings [objother.m_PhoneSettings.Length];
-			m_PhoneSettings = objother.m_PhoneSettings;
-			m_UrlKeySettings = new CUrlSetting [objother.m_UrlKeySettings.Length];
-			m_UrlKeySettings = objother.m_UrlKeySettings;
-			m_RedirectionHistoryArray = new CHistoryEntry [objother.m_RedirectionHistoryArray.Length];
-			m_RedirectionHistoryArray = objother.m_RedirectionHistoryArray;
-			m_SpecialRelation = new CSpecialRelation [objother.m_SpecialRelation.Length];
-			m_SpecialRelation = objother.m_SpecialRelation;
-			m_RingingSoundArray = new CRingingSoundSetting [objother.m_RingingSoundArray.Length];
-			m_RingingSoundArray = objother.m_RingingSoundArray;
+			m_HotkeySettings = Array.ConvertAll (objother.m_HotkeySettings, item => new HotKeyStruct (item));
+			m_LineKeySettings = Array.ConvertAll (objother.m_LineKeySettings, item => new CLineKeySetting (item));
+			m_NameKeySettings = Array.ConvertAll (objother.m_NameKeySettings, item => new CNameKeySetting (item));
+			m_PhoneSettings = Array.ConvertAll (objother.m_PhoneSettings, item => new CPhoneSettings (item));
+			m_UrlKeySettings = Array.ConvertAll (objother.m_UrlKeySettings, item => new CUrlSetting (item));
+			m_RedirectionHistoryArray = Array.ConvertAll (objother.m_RedirectionHistoryArray, item => new CHistoryEntry (item));
+			m_SpecialRelation = Array.ConvertAll (objother.m_SpecialRelation, item => new CSpecialRelation (item));
+			m_RingingSoundArray = Array.ConvertAll (objother.m_RingingSoundArray, item => new CRingingSoundSetting (item));
 			m_iNumberOfLineKeys = objother.m_iNumberOfLineKeys;
 			m_iNumberOfNameKeys = objother.m_iNumberOfNameKeys;
 			m_iNumberOfUrlKeys = objother.m_iNumberOfUrlKeys;
@@ -203,6 +195,8 @@ namespace IpPbxBLOB
 			m_iAutoredialTimeout = objother.m_iAutoredialTimeout;
 			m_bEnableEditGlobalPhonebook = objother.m_bEnableEditGlobalPhonebook;
 			m_iCallerListState = objother.m_iCallerListState;
+			m_LatestCallerTimeStamp = objother.m_LatestCallerTimeStamp;
+			m_LatestCallbackRequestTimeStamp = objother.m_LatestCallbackRequestTimeStamp;
 			m_iNumberOfRedirectionKeys = objother.m_iNumberOfRedirectionKeys;
 			m_iNumberOfSpecialRelationEntries = objother.m_iNumberOfSpecialRelationEntries;
 			m_iNumberOfRingingSoundSettingEntries = objother.m_iNumberOfRingingSoundSettingEntries;

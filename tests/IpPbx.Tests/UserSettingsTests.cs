@@ -88,15 +88,15 @@ namespace IpPbx.Tests
         public void CopyConstructorAndAssignmentCopyTheSettings()
         {
             using UserSettings source = Fill(new UserSettings());
-            UserSettings copy = new UserSettings(source);
+            using UserSettings copy = new UserSettings(source);
             using UserSettings assigned = new UserSettings();
 
             Assert.True(assigned.op_Assign(source));
 
-            FieldInfo[] copied = s_Fields.Where(f => f.FieldType != typeof(DateTime)).ToArray();
-            AssertSameSettings(source, copy, copied);
-            AssertSameSettings(source, assigned, copied);
+            AssertSameSettings(source, copy, s_Fields);
+            AssertSameSettings(source, assigned, s_Fields);
             Assert.Equal(source.GetSizeOfBLOB(), assigned.GetSizeOfBLOB());
+            Assert.Equal(source.GetSizeOfBLOB(), copy.GetSizeOfBLOB());
         }
 
         [Theory]
@@ -125,8 +125,8 @@ namespace IpPbx.Tests
 
             foreach (FieldInfo field in fields)
             {
-                Assert.Equal(field.GetValue(source), field.GetValue(copy));
-                Assert.Equal(field.GetValue(source), field.GetValue(assigned));
+                AssertCopied(field.GetValue(source), field.GetValue(copy));
+                AssertCopied(field.GetValue(source), field.GetValue(assigned));
             }
         }
 
@@ -223,9 +223,17 @@ namespace IpPbx.Tests
                 {
                     fields[index].SetValue(setting, Value(fields[index].FieldType, seed * 20 + index));
                 }
+                else if (fields[index].FieldType.IsArray)
+                {
+                    Array array = Array.CreateInstance(fields[index].FieldType.GetElementType(), 1);
+                    array.SetValue(Activator.CreateInstance(array.GetType().GetElementType()), 0);
+                    FillProperties(array.GetValue(0), seed + index);
+                    fields[index].SetValue(setting, array);
+                }
                 else
                 {
-                    fields[index].SetValue(setting, fields[index].FieldType.IsArray ? Array.CreateInstance(fields[index].FieldType.GetElementType(), 1) : Activator.CreateInstance(fields[index].FieldType));
+                    fields[index].SetValue(setting, Activator.CreateInstance(fields[index].FieldType));
+                    FillProperties(fields[index].GetValue(setting), seed + index);
                 }
             }
         }
@@ -255,15 +263,10 @@ namespace IpPbx.Tests
                     Assert.True(expectedArray.Length == actualArray.Length, field.Name);
                     for (int index = 0; index < expectedArray.Length; index++)
                     {
-                        AssertSameProperties(expectedArray.GetValue(index), actualArray.GetValue(index));
+                        AssertCopied(expectedArray.GetValue(index), actualArray.GetValue(index));
                         if (expectedArray.GetValue(index) is CPhoneSettings phone)
                         {
-                            CProgKeySetting[] actualProgKeys = ((CPhoneSettings)actualArray.GetValue(index)).m_ProgKeySettings;
-                            Assert.Equal(phone.m_ProgKeySettings.Length, actualProgKeys.Length);
-                            for (int progKey = 0; progKey < actualProgKeys.Length; progKey++)
-                            {
-                                AssertSameProperties(phone.m_ProgKeySettings[progKey], actualProgKeys[progKey]);
-                            }
+                            AssertCopied(phone.m_ProgKeySettings, ((CPhoneSettings)actualArray.GetValue(index)).m_ProgKeySettings);
                         }
                     }
                 }
@@ -271,6 +274,28 @@ namespace IpPbx.Tests
                 {
                     Assert.True(Equals(expectedValue, actualValue), $"{field.Name}: {expectedValue} != {actualValue}");
                 }
+            }
+        }
+
+        // Values equal; setting objects, also inside arrays, a copy of their own with the same properties.
+        private static void AssertCopied(object expected, object actual)
+        {
+            if (expected is Array expectedArray)
+            {
+                Assert.Equal(expectedArray.Length, ((Array)actual).Length);
+                for (int index = 0; index < expectedArray.Length; index++)
+                {
+                    AssertCopied(expectedArray.GetValue(index), ((Array)actual).GetValue(index));
+                }
+            }
+            else if (expected is string || expected.GetType().IsValueType)
+            {
+                Assert.Equal(expected, actual);
+            }
+            else
+            {
+                Assert.NotSame(expected, actual);
+                AssertSameProperties(expected, actual);
             }
         }
 

@@ -73,7 +73,7 @@ namespace IpPbxBLOB
                 m_szTitle = objother.m_szTitle;
                 m_szUserBitmap = objother.m_szUserBitmap;
                 m_uKey = objother.m_uKey;
-                m_pHotKeyStruct = objother.m_pHotKeyStruct;
+                m_pHotKeyStruct = new HotKeyStruct(objother.m_pHotKeyStruct);
                 return true;
             }
             return false;

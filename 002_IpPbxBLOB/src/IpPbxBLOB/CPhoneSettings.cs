@@ -77,7 +77,10 @@ namespace IpPbxBLOB
                 try
                 {
                     m_ProgKeySettings = new CProgKeySetting[objother.m_ProgKeySettings.Length];
-                    m_ProgKeySettings = objother.m_ProgKeySettings;
+                    for (int iCounter = 0; iCounter < m_ProgKeySettings.Length; iCounter++)
+                    {
+                        m_ProgKeySettings[iCounter] = new CProgKeySetting(objother.m_ProgKeySettings[iCounter]);
+                    }
                 }
                 catch (System.Exception e)
                 {
