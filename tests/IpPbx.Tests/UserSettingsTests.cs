@@ -225,9 +225,11 @@ namespace IpPbx.Tests
                 }
                 else if (fields[index].FieldType.IsArray)
                 {
-                    Array array = Array.CreateInstance(fields[index].FieldType.GetElementType(), 1);
-                    array.SetValue(Activator.CreateInstance(array.GetType().GetElementType()), 0);
-                    FillProperties(array.GetValue(0), seed + index);
+                    Type elementType = fields[index].FieldType.GetElementType();
+                    object element = Activator.CreateInstance(elementType);
+                    FillProperties(element, seed + index);
+                    Array array = Array.CreateInstance(elementType, 1);
+                    array.SetValue(element, 0);
                     fields[index].SetValue(setting, array);
                 }
                 else
@@ -257,18 +259,9 @@ namespace IpPbx.Tests
             {
                 object expectedValue = field.GetValue(expected);
                 object actualValue = field.GetValue(actual);
-                if (expectedValue is Array expectedArray)
+                if (expectedValue is Array)
                 {
-                    Array actualArray = (Array)actualValue;
-                    Assert.True(expectedArray.Length == actualArray.Length, field.Name);
-                    for (int index = 0; index < expectedArray.Length; index++)
-                    {
-                        AssertCopied(expectedArray.GetValue(index), actualArray.GetValue(index));
-                        if (expectedArray.GetValue(index) is CPhoneSettings phone)
-                        {
-                            AssertCopied(phone.m_ProgKeySettings, ((CPhoneSettings)actualArray.GetValue(index)).m_ProgKeySettings);
-                        }
-                    }
+                    AssertCopied(expectedValue, actualValue);
                 }
                 else
                 {
@@ -277,7 +270,8 @@ namespace IpPbx.Tests
             }
         }
 
-        // Values equal; setting objects, also inside arrays, a copy of their own with the same properties.
+        // Values equal; setting objects, also inside arrays, a copy of their own with the same properties
+        // (phone settings with their prog keys).
         private static void AssertCopied(object expected, object actual)
         {
             if (expected is Array expectedArray)
@@ -296,6 +290,10 @@ namespace IpPbx.Tests
             {
                 Assert.NotSame(expected, actual);
                 AssertSameProperties(expected, actual);
+                if (expected is CPhoneSettings phone)
+                {
+                    AssertCopied(phone.m_ProgKeySettings, ((CPhoneSettings)actual).m_ProgKeySettings);
+                }
             }
         }
 
