@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-// The members of the native module that its decompiled half (IpPbxBLOB.cs) and UserSettings
+// The members of the native module that its decompiled half (NativeBlob.cs) and UserSettings
 // call: memory, strings, destructors, the prog-key list of the phone settings, the user
 // attributes blob and its size, and the C++ start-up members.
 internal partial class NativeBlob
