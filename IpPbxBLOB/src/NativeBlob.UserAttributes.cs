@@ -112,17 +112,17 @@ internal partial class NativeBlob
     }
 
     // jm: assigns the prog keys of source to target.
-    internal static unsafe void jm(u* target, u* source)
+    internal static unsafe void jm(ProgKeyList* target, ProgKeyList* source)
     {
         ClearProgKeys(target);
-        for (int index = 0; index < GetListUCount(source); index++)
+        for (int index = 0; index < GetProgKeyListCount(source); index++)
         {
             CloneProgKey((SClProgKeySetting*)ListItem(source, index), AddProgKey(target));
         }
     }
 
     // jr: clones the prog keys of self into pClone.
-    internal static unsafe void jr(u* self, u* pClone)
+    internal static unsafe void jr(ProgKeyList* self, ProgKeyList* pClone)
     {
         jm(pClone, self);
     }
@@ -131,7 +131,7 @@ internal partial class NativeBlob
     // 32-byte header whose first int is the element count, then each element as its byte size
     // (4 bytes) and its LoadProgKeyFromBuffer form: the count * 12 + the list's block bytes + 32
     // that GetPhoneSettingsItemSize gives.
-    internal static unsafe byte* js(u* self, byte* pBuffer, int* pCount)
+    internal static unsafe byte* js(ProgKeyList* self, byte* pBuffer, int* pCount)
     {
         int count = *(int*)pBuffer;
         pBuffer += 32;
@@ -144,13 +144,13 @@ internal partial class NativeBlob
         return pBuffer;
     }
 
-    private static unsafe void ClearProgKeys(u* list)
+    private static unsafe void ClearProgKeys(ProgKeyList* list)
     {
         ClearList(list, k => DeleteProgKey((SClProgKeySetting*)k, 1));
     }
 
     // Appends a new, constructed prog key to the list.
-    private static unsafe SClProgKeySetting* AddProgKey(u* list)
+    private static unsafe SClProgKeySetting* AddProgKey(ProgKeyList* list)
     {
         SClProgKeySetting* progKey = ConstructProgKey((SClProgKeySetting*)@new((uint)sizeof(SClProgKeySetting)));
         ListAdd(list, progKey);
@@ -171,7 +171,7 @@ internal partial class NativeBlob
     // The size of the user attributes as stored: the strings take RequiredStringSize each, the
     // int fields 4 bytes and the timestamps 8; each list takes 4 bytes for its element count and
     // then its elements. An element of a fixed size (hot key, special relation) takes its share
-    // of GetList*Size; any other takes its items: for idx from 0 to Get*ItemCount() - 1, the item
+    // of Get*ListSize; any other takes its items: for idx from 0 to Get*ItemCount() - 1, the item
     // of type Get*ItemType(idx) takes Get*ItemSize bytes.
     internal static unsafe uint GetUserAttributesSize(SClPrivateUserAttributes* self)
     {
@@ -184,9 +184,9 @@ internal partial class NativeBlob
         size += ListSize(&self->m_NameKeySettings, GetNameKeyItemCount(), GetNameKeyItemType, (e, t) => GetNameKeyItemSize((SClNameKeySetting*)e, t));
         size += ListSize(&self->m_RedirectionHistory, GetHistoryEntryItemCount(), GetHistoryEntryItemType, (e, t) => (int)fn((SClWString*)e));
         size += ListSize(&self->m_UrlKeySettings, GetUrlSettingItemCount(), GetUrlSettingItemType, (e, t) => GetUrlSettingItemSize((SClUrlSetting*)e, t));
-        size += 4 + GetListYSize(&self->m_HotkeySettings);
+        size += 4 + GetHotKeyListSize(&self->m_HotkeySettings);
         size += ListSize(&self->m_PhoneSettings, GetPhoneSettingsItemCount(), GetPhoneSettingsItemType, (e, t) => GetPhoneSettingsItemSize((SClPhoneSettings*)e, t));
-        size += 4 + GetListAcSize(&self->m_SpecialRelation);
+        size += 4 + GetSpecialRelationListSize(&self->m_SpecialRelation);
         size += ListSize(&self->m_RingingSounds, GetRingingSoundItemCount(), GetRingingSoundItemType, (e, t) => GetRingingSoundItemSize((SClRingingSoundSetting*)e, t));
         size += ListSize(&self->m_CallbacksOnBusy, GetCallbackOnBusyItemCount(), GetCallbackOnBusyItemType, (e, t) => GetCallbackOnBusyItemSize((SClCallbackOnBusyItem*)e, t));
         return size;
@@ -209,7 +209,7 @@ internal partial class NativeBlob
         return size;
     }
 
-    // The lists (u to ad): +0 the address of the block of element addresses, +4 its byte count,
+    // The lists: +0 the address of the block of element addresses, +4 its byte count,
     // +12 the element count.
     internal static unsafe int ListCount(void* list)
     {

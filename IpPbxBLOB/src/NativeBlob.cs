@@ -1696,7 +1696,7 @@ internal partial class NativeBlob
     {
         fi((SClWString*)pClone, (char*)*(int*)self);
         *(int*)((byte*)pClone + 4) = *(int*)((byte*)self + 4);
-        jr((u*)((byte*)self + 8), (u*)((byte*)pClone + 8));
+        jr((ProgKeyList*)((byte*)self + 8), (ProgKeyList*)((byte*)pClone + 8));
         *(int*)((byte*)pClone + 28) = *(int*)((byte*)self + 28);
         *(int*)((byte*)pClone + 32) = *(int*)((byte*)self + 32);
         *(int*)((byte*)pClone + 36) = *(int*)((byte*)self + 36);
@@ -1717,7 +1717,7 @@ internal partial class NativeBlob
     internal static unsafe SClPhoneSettings* AssignPhoneSettings(SClPhoneSettings* target, SClPhoneSettings* source)
     {
         fi((SClWString*)target, (char*)*(int*)source);
-        jm((u*)((byte*)target + 8), (u*)((byte*)source + 8));
+        jm((ProgKeyList*)((byte*)target + 8), (ProgKeyList*)((byte*)source + 8));
         *(int*)((byte*)target + 28) = *(int*)((byte*)source + 28);
         *(int*)((byte*)target + 32) = *(int*)((byte*)source + 32);
         *(int*)((byte*)target + 36) = *(int*)((byte*)source + 36);
@@ -1759,7 +1759,7 @@ internal partial class NativeBlob
                 result = true;
                 break;
             case 1:
-                ptr = js((u*)((byte*)self + 8), ptr, (int*)((byte*)self + 4));
+                ptr = js((ProgKeyList*)((byte*)self + 8), ptr, (int*)((byte*)self + 4));
                 result = true;
                 break;
             case 2:
@@ -1924,7 +1924,7 @@ internal partial class NativeBlob
         };
     }
 
-    internal static unsafe u* InitListU(u* self)
+    internal static unsafe ProgKeyList* InitProgKeyList(ProgKeyList* self)
     {
         *(int*)((byte*)self + 12) = 0;
         *(int*)((byte*)self + 16) = 0;
@@ -1934,12 +1934,12 @@ internal partial class NativeBlob
         return self;
     }
 
-    internal static unsafe int GetListUCount(u* self)
+    internal static unsafe int GetProgKeyListCount(ProgKeyList* self)
     {
         return *(int*)((byte*)self + 12);
     }
 
-    internal static unsafe uint GetListUSize(u* self)
+    internal static unsafe uint GetProgKeyListSize(ProgKeyList* self)
     {
         int size = 0;
         int count = *(int*)((byte*)self + 12);
@@ -1950,7 +1950,7 @@ internal partial class NativeBlob
         return (uint)size;
     }
 
-    internal static unsafe v* InitListV(v* self)
+    internal static unsafe LineKeyList* InitLineKeyList(LineKeyList* self)
     {
         *(int*)((byte*)self + 12) = 0;
         *(int*)((byte*)self + 16) = 0;
@@ -1960,7 +1960,7 @@ internal partial class NativeBlob
         return self;
     }
 
-    internal static unsafe w* InitListW(w* self)
+    internal static unsafe NameKeyList* InitNameKeyList(NameKeyList* self)
     {
         *(int*)((byte*)self + 12) = 0;
         *(int*)((byte*)self + 16) = 0;
@@ -1970,7 +1970,7 @@ internal partial class NativeBlob
         return self;
     }
 
-    internal static unsafe x* InitListX(x* self)
+    internal static unsafe UrlSettingList* InitUrlSettingList(UrlSettingList* self)
     {
         *(int*)((byte*)self + 12) = 0;
         *(int*)((byte*)self + 16) = 0;
@@ -1980,7 +1980,7 @@ internal partial class NativeBlob
         return self;
     }
 
-    internal static unsafe y* InitListY(y* self)
+    internal static unsafe HotKeyList* InitHotKeyList(HotKeyList* self)
     {
         *(int*)((byte*)self + 12) = 0;
         *(int*)((byte*)self + 16) = 0;
@@ -1990,7 +1990,7 @@ internal partial class NativeBlob
         return self;
     }
 
-    internal static unsafe uint GetListYSize(y* self)
+    internal static unsafe uint GetHotKeyListSize(HotKeyList* self)
     {
         int size = 0;
         int count = *(int*)((byte*)self + 12);
@@ -2001,7 +2001,7 @@ internal partial class NativeBlob
         return (uint)size;
     }
 
-    internal static unsafe z* InitListZ(z* self)
+    internal static unsafe HistoryEntryList* InitHistoryEntryList(HistoryEntryList* self)
     {
         *(int*)((byte*)self + 12) = 0;
         *(int*)((byte*)self + 16) = 0;
@@ -2011,7 +2011,7 @@ internal partial class NativeBlob
         return self;
     }
 
-    internal static unsafe aa* InitListAa(aa* self)
+    internal static unsafe RingingSoundList* InitRingingSoundList(RingingSoundList* self)
     {
         *(int*)((byte*)self + 12) = 0;
         *(int*)((byte*)self + 16) = 0;
@@ -2021,12 +2021,12 @@ internal partial class NativeBlob
         return self;
     }
 
-    internal static unsafe int GetListAaCount(aa* self)
+    internal static unsafe int GetRingingSoundListCount(RingingSoundList* self)
     {
         return *(int*)((byte*)self + 12);
     }
 
-    internal static unsafe ab* InitListAb(ab* self)
+    internal static unsafe CallbackOnBusyList* InitCallbackOnBusyList(CallbackOnBusyList* self)
     {
         *(int*)((byte*)self + 12) = 0;
         *(int*)((byte*)self + 16) = 0;
@@ -2036,7 +2036,7 @@ internal partial class NativeBlob
         return self;
     }
 
-    internal static unsafe ac* InitListAc(ac* self)
+    internal static unsafe SpecialRelationList* InitSpecialRelationList(SpecialRelationList* self)
     {
         *(int*)((byte*)self + 12) = 0;
         *(int*)((byte*)self + 16) = 0;
@@ -2046,7 +2046,7 @@ internal partial class NativeBlob
         return self;
     }
 
-    internal static unsafe uint GetListAcSize(ac* self)
+    internal static unsafe uint GetSpecialRelationListSize(SpecialRelationList* self)
     {
         int size = 0;
         int count = *(int*)((byte*)self + 12);
@@ -2057,7 +2057,7 @@ internal partial class NativeBlob
         return (uint)size;
     }
 
-    internal static unsafe ad* InitListAd(ad* self)
+    internal static unsafe PhoneSettingsList* InitPhoneSettingsList(PhoneSettingsList* self)
     {
         *(int*)((byte*)self + 12) = 0;
         *(int*)((byte*)self + 16) = 0;
@@ -2159,42 +2159,42 @@ internal partial class NativeBlob
         return self;
     }
 
-    internal static unsafe int GetListVCount(v* self)
+    internal static unsafe int GetLineKeyListCount(LineKeyList* self)
     {
         return *(int*)((byte*)self + 12);
     }
 
-    internal static unsafe int GetListWCount(w* self)
+    internal static unsafe int GetNameKeyListCount(NameKeyList* self)
     {
         return *(int*)((byte*)self + 12);
     }
 
-    internal static unsafe int GetListXCount(x* self)
+    internal static unsafe int GetUrlSettingListCount(UrlSettingList* self)
     {
         return *(int*)((byte*)self + 12);
     }
 
-    internal static unsafe int GetListYCount(y* self)
+    internal static unsafe int GetHotKeyListCount(HotKeyList* self)
     {
         return *(int*)((byte*)self + 12);
     }
 
-    internal static unsafe int GetListZCount(z* self)
+    internal static unsafe int GetHistoryEntryListCount(HistoryEntryList* self)
     {
         return *(int*)((byte*)self + 12);
     }
 
-    internal static unsafe int GetListAbCount(ab* self)
+    internal static unsafe int GetCallbackOnBusyListCount(CallbackOnBusyList* self)
     {
         return *(int*)((byte*)self + 12);
     }
 
-    internal static unsafe int GetListAcCount(ac* self)
+    internal static unsafe int GetSpecialRelationListCount(SpecialRelationList* self)
     {
         return *(int*)((byte*)self + 12);
     }
 
-    internal static unsafe int GetListAdCount(ad* self)
+    internal static unsafe int GetPhoneSettingsListCount(PhoneSettingsList* self)
     {
         return *(int*)((byte*)self + 12);
     }

@@ -11,56 +11,54 @@ internal struct SClWString
 
 // The module's lists: the address of a block of element addresses (+0), that block's byte
 // count (+4) and the element count (+12); all zero when empty. Each element is allocated
-// on its own. u: prog keys, v: line keys, w: name keys, x: URL settings, y: hot keys,
-// z: history entries, aa: ringing sounds, ab: callbacks on busy, ac: special relations,
-// ad: phone settings.
+// on its own.
 [StructLayout(LayoutKind.Sequential, Size = 20)]
-internal struct u
+internal struct ProgKeyList
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 20)]
-internal struct v
+internal struct LineKeyList
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 20)]
-internal struct w
+internal struct NameKeyList
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 20)]
-internal struct x
+internal struct UrlSettingList
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 20)]
-internal struct y
+internal struct HotKeyList
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 20)]
-internal struct z
+internal struct HistoryEntryList
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 20)]
-internal struct aa
+internal struct RingingSoundList
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 20)]
-internal struct ab
+internal struct CallbackOnBusyList
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 20)]
-internal struct ac
+internal struct SpecialRelationList
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 20)]
-internal struct ad
+internal struct PhoneSettingsList
 {
 }
 
@@ -159,7 +157,7 @@ internal unsafe struct SClPhoneSettings
 {
     internal SClWString m_sPhoneType;
     internal int m_iNumberOfProgKeys;
-    internal u m_ProgKeySettings;
+    internal ProgKeyList m_ProgKeySettings;
     internal int m_iRingingToneInternal;
     internal int m_iVolumeOfRingingToneInternal;
     internal int m_iRingingToneExternal;
@@ -238,15 +236,15 @@ public struct SClPrivateUserAttributes
     internal long m_LatestCallerTimeStamp;
     internal long m_LatestCallbackRequestTimeStamp;
     internal int m_iCallerListState;
-    internal v m_LineKeySettings;
-    internal w m_NameKeySettings;
-    internal z m_RedirectionHistory;
-    internal x m_UrlKeySettings;
-    internal y m_HotkeySettings;
-    internal ad m_PhoneSettings;
-    internal ac m_SpecialRelation;
-    internal aa m_RingingSounds;
-    internal ab m_CallbacksOnBusy;
+    internal LineKeyList m_LineKeySettings;
+    internal NameKeyList m_NameKeySettings;
+    internal HistoryEntryList m_RedirectionHistory;
+    internal UrlSettingList m_UrlKeySettings;
+    internal HotKeyList m_HotkeySettings;
+    internal PhoneSettingsList m_PhoneSettings;
+    internal SpecialRelationList m_SpecialRelation;
+    internal RingingSoundList m_RingingSounds;
+    internal CallbackOnBusyList m_CallbacksOnBusy;
 }
 
 // The C++ start-up types, as the start-up code uses them.

@@ -212,7 +212,7 @@ namespace IpPbx.Tests
             Assert.Equal(NativeBlob.fn(&phone.m_sPhoneType) + NativeBlob.GetPhoneSettingsItemSize(&phone, 34), position - start);
             Assert.True(NativeBlob.ReadPhoneSettingsItem(&phone, &position, 69));
             Assert.Equal(length, position - start);
-            Assert.Equal(("Desk", 2, 2, 80), (Text(&phone.m_sPhoneType), phone.m_iNumberOfProgKeys, NativeBlob.GetListUCount(&phone.m_ProgKeySettings), phone.m_Unnamed[2]));
+            Assert.Equal(("Desk", 2, 2, 80), (Text(&phone.m_sPhoneType), phone.m_iNumberOfProgKeys, NativeBlob.GetProgKeyListCount(&phone.m_ProgKeySettings), phone.m_Unnamed[2]));
 
             SClPhoneSettings clone = default;
             NativeBlob.ClonePhoneSettings(&phone, &clone);
@@ -226,7 +226,7 @@ namespace IpPbx.Tests
             byte* single = Buffer(out _, 1, 0, 0, 0, 0, 0, 0, 0, 12, 7, 8, 9);
             NativeBlob.ReadPhoneSettingsItem(&assigned, &single, 34);
             NativeBlob.AssignPhoneSettings(&assigned, &phone);
-            Assert.Equal(2, NativeBlob.GetListUCount(&assigned.m_ProgKeySettings));
+            Assert.Equal(2, NativeBlob.GetProgKeyListCount(&assigned.m_ProgKeySettings));
             Assert.Equal(1, ((SClProgKeySetting*)NativeBlob.ListItem(&assigned.m_ProgKeySettings, 0))->m_iKeyNumber);
         }
 
