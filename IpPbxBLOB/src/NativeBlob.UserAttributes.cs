@@ -16,8 +16,8 @@ internal partial class NativeBlob
         delete(p);
     }
 
-    // fi: assigns a copy of pNewString (null for none) to the string.
-    internal static unsafe void fi(SClWString* self, char* pNewString)
+    // Assigns a copy of pNewString (null for none) to the string.
+    internal static unsafe void SetWString(SClWString* self, char* pNewString)
     {
         int address = 0;
         if (pNewString != null)
@@ -31,41 +31,41 @@ internal partial class NativeBlob
         *(int*)self = address;
     }
 
-    // fj: assigns the string from a buffer of WORDs.
-    internal static unsafe void fj(SClWString* self, ushort* pBuffer)
+    // Assigns the string from a buffer of WORDs.
+    internal static unsafe void SetWStringFromWords(SClWString* self, ushort* pBuffer)
     {
-        fi(self, (char*)pBuffer);
+        SetWString(self, (char*)pBuffer);
     }
 
-    // fl: writes the string into the buffer; returns the position behind it.
-    internal static unsafe byte* fl(SClWString* self, byte* pBuffer)
+    // Writes the string into the buffer; returns the position behind it.
+    internal static unsafe byte* WriteWStringToBuffer(SClWString* self, byte* pBuffer)
     {
         return WriteStringToBuffer(pBuffer, GetWStringPointer(self));
     }
 
-    // fn: the string's size in a buffer.
-    internal static unsafe uint fn(SClWString* self)
+    // The string's size in a buffer.
+    internal static unsafe uint GetWStringBufferSize(SClWString* self)
     {
         return RequiredStringSize(GetWStringPointer(self));
     }
 
-    // fp, fz, gi, hs, ib: the destructors of the line key, name key, URL setting, ringing sound
+    // The destructors of the line key, name key, URL setting, ringing sound
     // and callback-on-busy item: they free the strings.
-    internal static unsafe void fp(SClLineKeySetting* self)
+    internal static unsafe void DestroyLineKey(SClLineKeySetting* self)
     {
         ClearWString(&self->m_szExtensionOutgoing);
         ClearWString(&self->m_szExtensionIncoming);
         ClearWString(&self->m_szTitle);
     }
 
-    internal static unsafe void fz(SClNameKeySetting* self)
+    internal static unsafe void DestroyNameKey(SClNameKeySetting* self)
     {
         ClearWString(&self->m_szDialnumber);
         ClearWString(&self->m_szTitle);
         ClearWString(&self->m_szUserBitmap);
     }
 
-    internal static unsafe void gi(SClUrlSetting* self)
+    internal static unsafe void DestroyUrlSetting(SClUrlSetting* self)
     {
         ClearWString(&self->m_szCommandLine);
         ClearWString(&self->m_szCurrentDirectory);
@@ -73,22 +73,22 @@ internal partial class NativeBlob
         ClearWString(&self->m_szUserBitmap);
     }
 
-    internal static unsafe void hs(SClRingingSoundSetting* self)
+    internal static unsafe void DestroyRingingSound(SClRingingSoundSetting* self)
     {
         ClearWString(&self->m_sName);
         ClearWString(&self->m_sNumber);
         ClearWString(&self->m_sFilename);
     }
 
-    internal static unsafe void ib(SClCallbackOnBusyItem* self)
+    internal static unsafe void DestroyCallbackOnBusy(SClCallbackOnBusyItem* self)
     {
         ClearWString(&self->m_sPeersNumber);
         ClearWString(&self->m_sPeersPbxUserName);
         ClearWString(&self->m_sOwnExtension);
     }
 
-    // jg: the destructor of the user attributes: frees the strings and every list element.
-    internal static unsafe void jg(SClPrivateUserAttributes* self)
+    // The destructor of the user attributes: frees the strings and every list element.
+    internal static unsafe void DestroyPrivateUserAttributes(SClPrivateUserAttributes* self)
     {
         for (SClWString* s = &self->m_sDefaultForwardImmediatelyDialNumber; s < (SClWString*)&self->m_bPhoneControl; s++)
         {
@@ -111,8 +111,8 @@ internal partial class NativeBlob
         ClearList(&self->m_CallbacksOnBusy, e => DeleteCallbackOnBusy((SClCallbackOnBusyItem*)e, 1));
     }
 
-    // jm: assigns the prog keys of source to target.
-    internal static unsafe void jm(ProgKeyList* target, ProgKeyList* source)
+    // Assigns the prog keys of source to target.
+    internal static unsafe void AssignProgKeyList(ProgKeyList* target, ProgKeyList* source)
     {
         ClearProgKeys(target);
         for (int index = 0; index < GetProgKeyListCount(source); index++)
@@ -121,17 +121,17 @@ internal partial class NativeBlob
         }
     }
 
-    // jr: clones the prog keys of self into pClone.
-    internal static unsafe void jr(ProgKeyList* self, ProgKeyList* pClone)
+    // Clones the prog keys of self into pClone.
+    internal static unsafe void CloneProgKeyList(ProgKeyList* self, ProgKeyList* pClone)
     {
-        jm(pClone, self);
+        AssignProgKeyList(pClone, self);
     }
 
-    // js: reads the prog keys from a buffer and stores their count. As stored, the list is a
+    // Reads the prog keys from a buffer and stores their count. As stored, the list is a
     // 32-byte header whose first int is the element count, then each element as its byte size
     // (4 bytes) and its LoadProgKeyFromBuffer form: the count * 12 + the list's block bytes + 32
     // that GetPhoneSettingsItemSize gives.
-    internal static unsafe byte* js(ProgKeyList* self, byte* pBuffer, int* pCount)
+    internal static unsafe byte* ReadProgKeyListFromBuffer(ProgKeyList* self, byte* pBuffer, int* pCount)
     {
         int count = *(int*)pBuffer;
         pBuffer += 32;
@@ -165,7 +165,7 @@ internal partial class NativeBlob
 
     internal static unsafe void DestructUserAttributes(SClPrivateUserAttributes* self)
     {
-        jg(self);
+        DestroyPrivateUserAttributes(self);
     }
 
     // The size of the user attributes as stored: the strings take RequiredStringSize each, the
@@ -178,11 +178,11 @@ internal partial class NativeBlob
         uint size = (uint)((byte*)&self->m_LineKeySettings - (byte*)&self->m_bPhoneControl);
         for (SClWString* s = &self->m_sDefaultForwardImmediatelyDialNumber; s < (SClWString*)&self->m_bPhoneControl; s++)
         {
-            size += fn(s);
+            size += GetWStringBufferSize(s);
         }
         size += ListSize(&self->m_LineKeySettings, GetLineKeyItemCount(), GetLineKeyItemType, (e, t) => GetLineKeyItemSize((SClLineKeySetting*)e, t));
         size += ListSize(&self->m_NameKeySettings, GetNameKeyItemCount(), GetNameKeyItemType, (e, t) => GetNameKeyItemSize((SClNameKeySetting*)e, t));
-        size += ListSize(&self->m_RedirectionHistory, GetHistoryEntryItemCount(), GetHistoryEntryItemType, (e, t) => (int)fn((SClWString*)e));
+        size += ListSize(&self->m_RedirectionHistory, GetHistoryEntryItemCount(), GetHistoryEntryItemType, (e, t) => (int)GetWStringBufferSize((SClWString*)e));
         size += ListSize(&self->m_UrlKeySettings, GetUrlSettingItemCount(), GetUrlSettingItemType, (e, t) => GetUrlSettingItemSize((SClUrlSetting*)e, t));
         size += 4 + GetHotKeyListSize(&self->m_HotkeySettings);
         size += ListSize(&self->m_PhoneSettings, GetPhoneSettingsItemCount(), GetPhoneSettingsItemType, (e, t) => GetPhoneSettingsItemSize((SClPhoneSettings*)e, t));

@@ -440,13 +440,13 @@ internal partial class NativeBlob
     internal static unsafe SClWString* ConstructWString(SClWString* self, char* pNewString)
     {
         *(int*)self = 0;
-        fi(self, pNewString);
+        SetWString(self, pNewString);
         return self;
     }
 
     internal static unsafe void AssignWString(SClWString* self, SClWString* str)
     {
-        fi(self, (char*)*(int*)str);
+        SetWString(self, (char*)*(int*)str);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -735,18 +735,18 @@ internal partial class NativeBlob
 
     internal static unsafe byte* ReadWStringFromBuffer(SClWString* self, byte* pBuffer)
     {
-        fj(self, (ushort*)pBuffer);
+        SetWStringFromWords(self, (ushort*)pBuffer);
         int length = WordStringLen((ushort*)pBuffer);
         return pBuffer + length * 2 + 2;
     }
 
     internal static unsafe SClLineKeySetting* AssignLineKey(SClLineKeySetting* target, SClLineKeySetting* source)
     {
-        fi((SClWString*)target, (char*)*(int*)source);
-        fi((SClWString*)((byte*)target + 4), (char*)*(int*)((byte*)source + 4));
+        SetWString((SClWString*)target, (char*)*(int*)source);
+        SetWString((SClWString*)((byte*)target + 4), (char*)*(int*)((byte*)source + 4));
         *(int*)((byte*)target + 8) = *(int*)((byte*)source + 8);
         *(int*)((byte*)target + 12) = *(int*)((byte*)source + 12);
-        fi((SClWString*)((byte*)target + 16), (char*)*(int*)((byte*)source + 16));
+        SetWString((SClWString*)((byte*)target + 16), (char*)*(int*)((byte*)source + 16));
         *(int*)((byte*)target + 20) = *(int*)((byte*)source + 20);
         *(int*)((byte*)target + 24) = *(int*)((byte*)source + 24);
         *(int*)((byte*)target + 28) = *(int*)((byte*)source + 28);
@@ -815,13 +815,13 @@ internal partial class NativeBlob
         switch (eArrayItemType - 9)
         {
             case 0:
-                return (int)fn((SClWString*)self);
+                return (int)GetWStringBufferSize((SClWString*)self);
             case 1:
-                return (int)fn((SClWString*)((byte*)self + 4));
+                return (int)GetWStringBufferSize((SClWString*)((byte*)self + 4));
             case 2:
                 return 4;
             case 3:
-                return (int)fn((SClWString*)((byte*)self + 16));
+                return (int)GetWStringBufferSize((SClWString*)((byte*)self + 16));
             default:
                 if ((uint)(eArrayItemType - 42) <= 2u || eArrayItemType == 65)
                 {
@@ -850,12 +850,12 @@ internal partial class NativeBlob
 
     internal static unsafe void CloneNameKey(SClNameKeySetting* self, SClNameKeySetting* pClone)
     {
-        fi((SClWString*)pClone, (char*)*(int*)self);
+        SetWString((SClWString*)pClone, (char*)*(int*)self);
         *(int*)((byte*)pClone + 4) = *(int*)((byte*)self + 4);
         *(int*)((byte*)pClone + 8) = *(int*)((byte*)self + 8);
         *(int*)((byte*)pClone + 12) = *(int*)((byte*)self + 12);
-        fi((SClWString*)((byte*)pClone + 16), (char*)*(int*)((byte*)self + 16));
-        fi((SClWString*)((byte*)pClone + 20), (char*)*(int*)((byte*)self + 20));
+        SetWString((SClWString*)((byte*)pClone + 16), (char*)*(int*)((byte*)self + 16));
+        SetWString((SClWString*)((byte*)pClone + 20), (char*)*(int*)((byte*)self + 20));
         *(int*)((byte*)pClone + 32) = *(int*)((byte*)self + 32);
         *(int*)((byte*)pClone + 24) = *(int*)((byte*)self + 24);
         *(int*)((byte*)pClone + 28) = *(int*)((byte*)self + 28);
@@ -933,7 +933,7 @@ internal partial class NativeBlob
         switch (eArrayItemType - 3)
         {
             case 0:
-                return (int)fn((SClWString*)self);
+                return (int)GetWStringBufferSize((SClWString*)self);
             case 1:
             case 2:
             case 3:
@@ -945,9 +945,9 @@ internal partial class NativeBlob
             case 29:
                 return 4;
             case 4:
-                return (int)fn((SClWString*)((byte*)self + 16));
+                return (int)GetWStringBufferSize((SClWString*)((byte*)self + 16));
             case 5:
-                return (int)fn((SClWString*)((byte*)self + 20));
+                return (int)GetWStringBufferSize((SClWString*)((byte*)self + 20));
             default:
                 break;
         }
@@ -976,10 +976,10 @@ internal partial class NativeBlob
 
     internal static unsafe void CloneUrlSetting(SClUrlSetting* self, SClUrlSetting* pClone)
     {
-        fi((SClWString*)pClone, (char*)*(int*)self);
-        fi((SClWString*)((byte*)pClone + 4), (char*)*(int*)((byte*)self + 4));
-        fi((SClWString*)((byte*)pClone + 8), (char*)*(int*)((byte*)self + 8));
-        fi((SClWString*)((byte*)pClone + 12), (char*)*(int*)((byte*)self + 12));
+        SetWString((SClWString*)pClone, (char*)*(int*)self);
+        SetWString((SClWString*)((byte*)pClone + 4), (char*)*(int*)((byte*)self + 4));
+        SetWString((SClWString*)((byte*)pClone + 8), (char*)*(int*)((byte*)self + 8));
+        SetWString((SClWString*)((byte*)pClone + 12), (char*)*(int*)((byte*)self + 12));
     }
 
     internal static unsafe byte* LoadUrlSettingFromBuffer(SClUrlSetting* self, byte* pBuffer, int iVersion)
@@ -1032,16 +1032,16 @@ internal partial class NativeBlob
         switch (eArrayItemType - 13)
         {
             case 0:
-                pBuffer = fl((SClWString*)self, pBuffer);
+                pBuffer = WriteWStringToBuffer((SClWString*)self, pBuffer);
                 break;
             case 1:
-                pBuffer = fl((SClWString*)((byte*)self + 4), pBuffer);
+                pBuffer = WriteWStringToBuffer((SClWString*)((byte*)self + 4), pBuffer);
                 break;
             case 2:
-                pBuffer = fl((SClWString*)((byte*)self + 8), pBuffer);
+                pBuffer = WriteWStringToBuffer((SClWString*)((byte*)self + 8), pBuffer);
                 break;
             case 3:
-                pBuffer = fl((SClWString*)((byte*)self + 12), pBuffer);
+                pBuffer = WriteWStringToBuffer((SClWString*)((byte*)self + 12), pBuffer);
                 break;
         }
         return pBuffer;
@@ -1052,13 +1052,13 @@ internal partial class NativeBlob
         switch (eArrayItemType - 13)
         {
             case 0:
-                return (int)fn((SClWString*)self);
+                return (int)GetWStringBufferSize((SClWString*)self);
             case 1:
-                return (int)fn((SClWString*)((byte*)self + 4));
+                return (int)GetWStringBufferSize((SClWString*)((byte*)self + 4));
             case 2:
-                return (int)fn((SClWString*)((byte*)self + 8));
+                return (int)GetWStringBufferSize((SClWString*)((byte*)self + 8));
             case 3:
-                return (int)fn((SClWString*)((byte*)self + 12));
+                return (int)GetWStringBufferSize((SClWString*)((byte*)self + 12));
             default:
                 return 0;
         }
@@ -1293,7 +1293,7 @@ internal partial class NativeBlob
 
     internal static unsafe void CloneHistoryEntry(SClHistoryEntry* self, SClHistoryEntry* pClone)
     {
-        fi((SClWString*)pClone, (char*)*(int*)self);
+        SetWString((SClWString*)pClone, (char*)*(int*)self);
     }
 
     internal static unsafe byte* LoadHistoryEntryFromBuffer(SClHistoryEntry* self, byte* pBuffer, int iVersion)
@@ -1317,7 +1317,7 @@ internal partial class NativeBlob
     {
         if (eArrayItemType == 23)
         {
-            pBuffer = fl((SClWString*)self, pBuffer);
+            pBuffer = WriteWStringToBuffer((SClWString*)self, pBuffer);
         }
         return pBuffer;
     }
@@ -1333,9 +1333,9 @@ internal partial class NativeBlob
 
     internal static unsafe void CloneRingingSound(SClRingingSoundSetting* self, SClRingingSoundSetting* pClone)
     {
-        fi((SClWString*)pClone, (char*)*(int*)self);
-        fi((SClWString*)((byte*)pClone + 4), (char*)*(int*)((byte*)self + 4));
-        fi((SClWString*)((byte*)pClone + 8), (char*)*(int*)((byte*)self + 8));
+        SetWString((SClWString*)pClone, (char*)*(int*)self);
+        SetWString((SClWString*)((byte*)pClone + 4), (char*)*(int*)((byte*)self + 4));
+        SetWString((SClWString*)((byte*)pClone + 8), (char*)*(int*)((byte*)self + 8));
         *(int*)((byte*)pClone + 12) = *(int*)((byte*)self + 12);
         *(int*)((byte*)pClone + 16) = *(int*)((byte*)self + 16);
     }
@@ -1394,11 +1394,11 @@ internal partial class NativeBlob
         switch (eArrayItemType - 46)
         {
             case 0:
-                return (int)fn((SClWString*)self);
+                return (int)GetWStringBufferSize((SClWString*)self);
             case 1:
-                return (int)fn((SClWString*)((byte*)self + 4));
+                return (int)GetWStringBufferSize((SClWString*)((byte*)self + 4));
             case 2:
-                return (int)fn((SClWString*)((byte*)self + 8));
+                return (int)GetWStringBufferSize((SClWString*)((byte*)self + 8));
             case 3:
             case 4:
                 return 4;
@@ -1429,10 +1429,10 @@ internal partial class NativeBlob
         *(int*)((byte*)pClone + 16) = *(int*)((byte*)self + 16);
         *(int*)((byte*)pClone + 20) = *(int*)((byte*)self + 20);
         *(int*)((byte*)pClone + 24) = *(int*)((byte*)self + 24);
-        fi((SClWString*)((byte*)pClone + 28), (char*)*(int*)((byte*)self + 28));
-        fi((SClWString*)((byte*)pClone + 32), (char*)*(int*)((byte*)self + 32));
+        SetWString((SClWString*)((byte*)pClone + 28), (char*)*(int*)((byte*)self + 28));
+        SetWString((SClWString*)((byte*)pClone + 32), (char*)*(int*)((byte*)self + 32));
         *(int*)((byte*)pClone + 36) = *(int*)((byte*)self + 36);
-        fi((SClWString*)((byte*)pClone + 40), (char*)*(int*)((byte*)self + 40));
+        SetWString((SClWString*)((byte*)pClone + 40), (char*)*(int*)((byte*)self + 40));
         *(int*)((byte*)pClone + 44) = *(int*)((byte*)self + 44);
         *(int*)((byte*)pClone + 48) = *(int*)((byte*)self + 48);
     }
@@ -1582,11 +1582,11 @@ internal partial class NativeBlob
             case 12:
                 break;
             case 7:
-                return (int)fn((SClWString*)((byte*)self + 28));
+                return (int)GetWStringBufferSize((SClWString*)((byte*)self + 28));
             case 8:
-                return (int)fn((SClWString*)((byte*)self + 32));
+                return (int)GetWStringBufferSize((SClWString*)((byte*)self + 32));
             case 10:
-                return (int)fn((SClWString*)((byte*)self + 40));
+                return (int)GetWStringBufferSize((SClWString*)((byte*)self + 40));
             default:
                 return 0;
         }
@@ -1694,9 +1694,9 @@ internal partial class NativeBlob
 
     internal static unsafe void ClonePhoneSettings(SClPhoneSettings* self, SClPhoneSettings* pClone)
     {
-        fi((SClWString*)pClone, (char*)*(int*)self);
+        SetWString((SClWString*)pClone, (char*)*(int*)self);
         *(int*)((byte*)pClone + 4) = *(int*)((byte*)self + 4);
-        jr((ProgKeyList*)((byte*)self + 8), (ProgKeyList*)((byte*)pClone + 8));
+        CloneProgKeyList((ProgKeyList*)((byte*)self + 8), (ProgKeyList*)((byte*)pClone + 8));
         *(int*)((byte*)pClone + 28) = *(int*)((byte*)self + 28);
         *(int*)((byte*)pClone + 32) = *(int*)((byte*)self + 32);
         *(int*)((byte*)pClone + 36) = *(int*)((byte*)self + 36);
@@ -1716,8 +1716,8 @@ internal partial class NativeBlob
 
     internal static unsafe SClPhoneSettings* AssignPhoneSettings(SClPhoneSettings* target, SClPhoneSettings* source)
     {
-        fi((SClWString*)target, (char*)*(int*)source);
-        jm((ProgKeyList*)((byte*)target + 8), (ProgKeyList*)((byte*)source + 8));
+        SetWString((SClWString*)target, (char*)*(int*)source);
+        AssignProgKeyList((ProgKeyList*)((byte*)target + 8), (ProgKeyList*)((byte*)source + 8));
         *(int*)((byte*)target + 28) = *(int*)((byte*)source + 28);
         *(int*)((byte*)target + 32) = *(int*)((byte*)source + 32);
         *(int*)((byte*)target + 36) = *(int*)((byte*)source + 36);
@@ -1759,7 +1759,7 @@ internal partial class NativeBlob
                 result = true;
                 break;
             case 1:
-                ptr = js((ProgKeyList*)((byte*)self + 8), ptr, (int*)((byte*)self + 4));
+                ptr = ReadProgKeyListFromBuffer((ProgKeyList*)((byte*)self + 8), ptr, (int*)((byte*)self + 4));
                 result = true;
                 break;
             case 2:
@@ -1867,7 +1867,7 @@ internal partial class NativeBlob
         switch (eArrayItemType - 33)
         {
             case 0:
-                return (int)fn((SClWString*)self);
+                return (int)GetWStringBufferSize((SClWString*)self);
             case 1:
             {
                 int listSize = 0;
@@ -2078,7 +2078,7 @@ internal partial class NativeBlob
 
     internal static unsafe void* DeleteLineKey(SClLineKeySetting* self, uint flags)
     {
-        fp(self);
+        DestroyLineKey(self);
         if ((flags & 1) != 0)
         {
             delete(self);
@@ -2088,7 +2088,7 @@ internal partial class NativeBlob
 
     internal static unsafe void* DeleteNameKey(SClNameKeySetting* self, uint flags)
     {
-        fz(self);
+        DestroyNameKey(self);
         if ((flags & 1) != 0)
         {
             delete(self);
@@ -2098,7 +2098,7 @@ internal partial class NativeBlob
 
     internal static unsafe void* DeleteUrlSetting(SClUrlSetting* self, uint flags)
     {
-        gi(self);
+        DestroyUrlSetting(self);
         if ((flags & 1) != 0)
         {
             delete(self);
@@ -2132,7 +2132,7 @@ internal partial class NativeBlob
 
     internal static unsafe void* DeleteRingingSound(SClRingingSoundSetting* self, uint flags)
     {
-        hs(self);
+        DestroyRingingSound(self);
         if ((flags & 1) != 0)
         {
             delete(self);
@@ -2142,7 +2142,7 @@ internal partial class NativeBlob
 
     internal static unsafe void* DeleteCallbackOnBusy(SClCallbackOnBusyItem* self, uint flags)
     {
-        ib(self);
+        DestroyCallbackOnBusy(self);
         if ((flags & 1) != 0)
         {
             delete(self);
@@ -2201,7 +2201,7 @@ internal partial class NativeBlob
 
     internal static unsafe void* DeletePrivateUserAttributes(SClPrivateUserAttributes* self, uint flags)
     {
-        jg(self);
+        DestroyPrivateUserAttributes(self);
         if ((flags & 1) != 0)
         {
             delete(self);

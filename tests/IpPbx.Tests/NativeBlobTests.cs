@@ -57,22 +57,22 @@ namespace IpPbx.Tests
             SClWString target = default;
             fixed (char* p = text)
             {
-                NativeBlob.fi(&source, p);
+                NativeBlob.SetWString(&source, p);
             }
             NativeBlob.AssignWString(&source, &source);
 
-            byte* end = NativeBlob.fl(&source, buffer);
+            byte* end = NativeBlob.WriteWStringToBuffer(&source, buffer);
             byte* read = NativeBlob.ReadWStringFromBuffer(&target, buffer);
 
             Assert.Equal(text, Text(&target));
             Assert.True(NativeBlob.WStringEquals(&source, &target));
             Assert.Equal(text.Length * 2 + 2, end - buffer);
             Assert.Equal(end - buffer, read - buffer);
-            Assert.Equal((uint)(end - buffer), NativeBlob.fn(&source));
+            Assert.Equal((uint)(end - buffer), NativeBlob.GetWStringBufferSize(&source));
             Assert.Equal(2u, NativeBlob.RequiredStringSize(null));
             NativeBlob.ClearWString(&source);
             NativeBlob.ClearWString(&target);
-            Assert.Equal(2, NativeBlob.fl(&source, buffer) - buffer);
+            Assert.Equal(2, NativeBlob.WriteWStringToBuffer(&source, buffer) - buffer);
             Assert.Equal(0, *(ushort*)buffer);
         }
 
@@ -209,7 +209,7 @@ namespace IpPbx.Tests
             byte* start = position;
             Assert.True(NativeBlob.ReadPhoneSettingsItem(&phone, &position, 33));
             Assert.True(NativeBlob.ReadPhoneSettingsItem(&phone, &position, 34));
-            Assert.Equal(NativeBlob.fn(&phone.m_sPhoneType) + NativeBlob.GetPhoneSettingsItemSize(&phone, 34), position - start);
+            Assert.Equal(NativeBlob.GetWStringBufferSize(&phone.m_sPhoneType) + NativeBlob.GetPhoneSettingsItemSize(&phone, 34), position - start);
             Assert.True(NativeBlob.ReadPhoneSettingsItem(&phone, &position, 69));
             Assert.Equal(length, position - start);
             Assert.Equal(("Desk", 2, 2, 80), (Text(&phone.m_sPhoneType), phone.m_iNumberOfProgKeys, NativeBlob.GetProgKeyListCount(&phone.m_ProgKeySettings), phone.m_Unnamed[2]));
@@ -240,7 +240,7 @@ namespace IpPbx.Tests
             AssertItems(NativeBlob.GetUrlSettingItemCount(), NativeBlob.GetUrlSettingItemType, (e, b, t) => NativeBlob.ReadUrlSettingItem((SClUrlSetting*)e, b, t), (e, t) => NativeBlob.GetUrlSettingItemSize((SClUrlSetting*)e, t), sizeof(SClUrlSetting));
             AssertItems(NativeBlob.GetProgKeyItemCount(), NativeBlob.GetProgKeyItemType, (e, b, t) => NativeBlob.ReadProgKeyItem((SClProgKeySetting*)e, b, t), (e, t) => NativeBlob.GetProgKeyItemSize((SClProgKeySetting*)e, t), sizeof(SClProgKeySetting));
             AssertItems(NativeBlob.GetHotKeyItemCount(), NativeBlob.GetHotKeyItemType, (e, b, t) => NativeBlob.ReadHotKeyItem((SClHotKeyStruct*)e, b, t), (e, t) => NativeBlob.GetHotKeyItemSize((SClHotKeyStruct*)e, t), sizeof(SClHotKeyStruct));
-            AssertItems(NativeBlob.GetHistoryEntryItemCount(), NativeBlob.GetHistoryEntryItemType, (e, b, t) => NativeBlob.ReadHistoryEntryItem((SClHistoryEntry*)e, b, t), (e, t) => (int)NativeBlob.fn((SClWString*)e), sizeof(SClHistoryEntry));
+            AssertItems(NativeBlob.GetHistoryEntryItemCount(), NativeBlob.GetHistoryEntryItemType, (e, b, t) => NativeBlob.ReadHistoryEntryItem((SClHistoryEntry*)e, b, t), (e, t) => (int)NativeBlob.GetWStringBufferSize((SClWString*)e), sizeof(SClHistoryEntry));
             AssertItems(NativeBlob.GetRingingSoundItemCount(), NativeBlob.GetRingingSoundItemType, (e, b, t) => NativeBlob.ReadRingingSoundItem((SClRingingSoundSetting*)e, b, t), (e, t) => NativeBlob.GetRingingSoundItemSize((SClRingingSoundSetting*)e, t), sizeof(SClRingingSoundSetting));
             AssertItems(NativeBlob.GetCallbackOnBusyItemCount(), NativeBlob.GetCallbackOnBusyItemType, (e, b, t) => NativeBlob.ReadCallbackOnBusyItem((SClCallbackOnBusyItem*)e, b, t), (e, t) => NativeBlob.GetCallbackOnBusyItemSize((SClCallbackOnBusyItem*)e, t), sizeof(SClCallbackOnBusyItem));
             AssertItems(NativeBlob.GetSpecialRelationItemCount(), NativeBlob.GetSpecialRelationItemType, (e, b, t) => NativeBlob.ReadSpecialRelationItem((SClSpecialRelation*)e, b, t), (e, t) => NativeBlob.GetSpecialRelationItemSize((SClSpecialRelation*)e, t), sizeof(SClSpecialRelation));

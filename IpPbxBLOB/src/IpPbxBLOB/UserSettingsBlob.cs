@@ -354,7 +354,7 @@ namespace IpPbxBLOB
 		{
 			fixed (char* p = value)
 			{
-				NativeBlob.fi (s, p);
+				NativeBlob.SetWString (s, p);
 			}
 		}
 
