@@ -248,63 +248,63 @@ internal partial class NativeBlob
 
     // The C++ start-up state and steps of the module. .NET loads the module itself: nothing
     // starts this path.
-    internal static bool bd;                         // the default appdomain is initialized
-    internal static bool be;                         // the module needs uninitialization
-    internal static bool bf;                         // the native part is initialized
-    internal static int bg;                          // references taken on the module
-    internal static bool bo;                         // the C runtime is to exit on uninitialization
-    internal static int bu;                          // size of the process exit list
-    internal static unsafe delegate*<void>* bv;      // the process exit list: begin (encoded)
-    internal static unsafe delegate*<void>* bw;      // the process exit list: end (encoded)
+    internal static bool defaultDomainInitialized;           // the default appdomain is initialized
+    internal static bool uninitializationNeeded;             // the module needs uninitialization
+    internal static bool nativeInitialized;                  // the native part is initialized
+    internal static int moduleReferences;                    // references taken on the module
+    internal static bool exitRuntimeOnUninitialize;          // the C runtime is to exit on uninitialization
+    internal static int __exit_list_size;                    // size of the process exit list
+    internal static unsafe delegate*<void>* __onexitbegin_m; // the process exit list: begin (encoded)
+    internal static unsafe delegate*<void>* __onexitend_m;   // the process exit list: end (encoded)
     internal static uint __native_dllmain_reason = uint.MaxValue;
     internal static uint __native_vcclrit_reason = uint.MaxValue;
     internal static __enative_startup_state __native_startup_state;
 
-    internal static bool cs()
+    internal static bool IsDefaultDomain()
     {
         return AppDomain.CurrentDomain.IsDefaultAppDomain();
     }
 
-    internal static bool ct()
+    internal static bool HasNativePart()
     {
         return true;
     }
 
-    internal static void cw()
+    internal static void InitializeDefaultDomain()
     {
-        bd = true;
+        defaultDomainInitialized = true;
     }
 
-    internal static unsafe void dk(c.LanguageSupport* self)
+    internal static unsafe void InitializeModule(Startup.LanguageSupport* self)
     {
         InitializeDefaultAppDomain(self);
-        bf = true;
+        nativeInitialized = true;
         RegisterUnloadEvents(self);
-        be = true;
+        uninitializationNeeded = true;
     }
 
-    internal static unsafe void dn()
+    internal static unsafe void UninitializeModule()
     {
         UninitializeNativeCallback(null);
-        be = false;
+        uninitializationNeeded = false;
     }
 
-    internal static void dy()
+    internal static void Initialize()
     {
         initializedFlag = true;
     }
 
-    internal static bool dz()
+    internal static bool IsInitialized()
     {
         return initializedFlag;
     }
 
-    internal static void ed()
+    internal static void ProcessExitCallback()
     {
         _exit_callback();
     }
 
-    internal static unsafe void el(c.l* self, object value)
+    internal static unsafe void AllocGcRootHandle(Startup.GcRoot* self, object value)
     {
         *(int*)self = (int)GCHandle.ToIntPtr(GCHandle.Alloc(value));
     }
@@ -323,7 +323,7 @@ internal partial class NativeBlob
 
     internal static unsafe void _exit_callback()
     {
-        RunExitList(bv, bw);
+        RunExitList(__onexitbegin_m, __onexitend_m);
     }
 
     private static unsafe void RunExitList(delegate*<void>* begin, delegate*<void>* end)

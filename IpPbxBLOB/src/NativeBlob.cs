@@ -13,28 +13,28 @@ internal partial class NativeBlob
     internal static int exitCallbackStarted;
 
     [FixedAddressValueType]
-    internal static c.Progress.State progressStateA;
+    internal static Startup.Progress.State progressStateA;
 
     [FixedAddressValueType]
     internal static bool initializedFlag;
 
     [FixedAddressValueType]
-    internal static c.Progress.State progressStateB;
+    internal static Startup.Progress.State progressStateB;
 
     [FixedAddressValueType]
     internal static int exitEventsRegistered;
 
     [FixedAddressValueType]
-    internal static c.Progress.State progressStateC;
+    internal static Startup.Progress.State progressStateC;
 
     [FixedAddressValueType]
-    internal static c.Progress.State progressStateD;
+    internal static Startup.Progress.State progressStateD;
 
     [FixedAddressValueType]
     internal static uint __exit_list_size_app_domain;
 
     [FixedAddressValueType]
-    internal static c.l gcRoot;
+    internal static Startup.GcRoot gcRoot;
 
     [FixedAddressValueType]
     internal static unsafe delegate*<void>* __onexitbegin_app_domain;
@@ -55,28 +55,28 @@ internal partial class NativeBlob
     public static extern void Sleep(uint p0);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    public static extern void ns(string p0, Exception p1);
+    public static extern void ThrowModuleLoadException(string message, Exception innerException);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    public static extern void ns(string p0);
+    public static extern void ThrowModuleLoadException(string message);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern void nt();
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    public static extern void nu(Exception p0, Exception p1);
+    public static extern void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    public static extern void nv(EventHandler p0);
+    public static extern void RegisterDomainUnloadHandler(EventHandler handler);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern void _cexit();
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    public static extern unsafe void* _encode_pointer(void* p0);
+    public static extern unsafe void* _encode_pointer(void* ptr);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    public static extern unsafe void* _decode_pointer(void* p0);
+    public static extern unsafe void* _decode_pointer(void* ptr);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe void* _encoded_null();
@@ -85,22 +85,22 @@ internal partial class NativeBlob
     public static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    public static extern unsafe void* realloc(void* p0, uint p1);
+    public static extern unsafe void* realloc(void* block, uint size);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    public static extern unsafe void* malloc(uint p0);
+    public static extern unsafe void* malloc(uint size);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe int wcscpy_s(char* p0, uint p1, char* p2);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    public static extern unsafe void* @new(uint p0);
+    public static extern unsafe void* @new(uint size);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    public static extern unsafe void delete(void* p0);
+    public static extern unsafe void delete(void* block);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
-    public static extern unsafe void free(void* p0);
+    public static extern unsafe void free(void* block);
 
     [DllImport("msvcrt", CallingConvention = CallingConvention.Cdecl, SetLastError = true, ExactSpelling = false)]
     public static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
@@ -156,13 +156,13 @@ internal partial class NativeBlob
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool NeedsInitialization()
     {
-        return ((cs() && !bd) || (ct() && !bf && __native_startup_state == default(__enative_startup_state))) ? true : false;
+        return (IsDefaultDomain() && !defaultDomainInitialized) || (HasNativePart() && !nativeInitialized && __native_startup_state == default(__enative_startup_state));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool NeedsUninitialization()
     {
-        return be;
+        return uninitializationNeeded;
     }
 
     internal static void ResetExitEventsRegistered()
@@ -182,35 +182,35 @@ internal partial class NativeBlob
 
     internal static void ResetProgressStateC()
     {
-        progressStateC = default(c.Progress.State);
+        progressStateC = default(Startup.Progress.State);
     }
 
     internal static void ResetProgressStateB()
     {
-        progressStateB = default(c.Progress.State);
+        progressStateB = default(Startup.Progress.State);
     }
 
     internal static void ResetProgressStateD()
     {
-        progressStateD = default(c.Progress.State);
+        progressStateD = default(Startup.Progress.State);
     }
 
     internal static void ResetProgressStateA()
     {
-        progressStateA = default(c.Progress.State);
+        progressStateA = default(Startup.Progress.State);
     }
 
-    internal static unsafe void InitializeDefaultAppDomain(c.LanguageSupport* self)
+    internal static unsafe void InitializeDefaultAppDomain(Startup.LanguageSupport* self)
     {
-        SetHandleTarget((g*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        cw();
+        SetHandleTarget((ManagedHandle*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        InitializeDefaultDomain();
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void RegisterUnloadEvents(c.LanguageSupport* self)
+    internal static unsafe void RegisterUnloadEvents(Startup.LanguageSupport* self)
     {
-        SetHandleTarget((g*)self, "The C++ module failed to load during registration for the unload events.\n");
-        nv(OnDomainUnload);
+        SetHandleTarget((ManagedHandle*)self, "The C++ module failed to load during registration for the unload events.\n");
+        RegisterDomainUnloadHandler(OnDomainUnload);
     }
 
     internal static void InvokeAppExitCallback()
@@ -221,14 +221,14 @@ internal partial class NativeBlob
     internal static unsafe int UninitializeNativeCallback(void* cookie)
     {
         _exit_callback();
-        bd = false;
-        if (bo)
+        defaultDomainInitialized = false;
+        if (exitRuntimeOnUninitialize)
         {
             _cexit();
             __native_startup_state = default(__enative_startup_state);
-            bo = false;
+            exitRuntimeOnUninitialize = false;
         }
-        bf = false;
+        nativeInitialized = false;
         return 0;
     }
 
@@ -238,58 +238,58 @@ internal partial class NativeBlob
     {
         if (exitEventsRegistered != 0 && Interlocked.Exchange(ref exitCallbackStarted, 1) == 0)
         {
-            bool isLastReference = Interlocked.Decrement(ref bg) == 0;
+            bool isLastReference = Interlocked.Decrement(ref moduleReferences) == 0;
             _app_exit_callback();
             if (isLastReference)
             {
-                dn();
+                UninitializeModule();
             }
         }
     }
 
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    internal static unsafe void CleanupAfterFailure(c.LanguageSupport* self, Exception innerException)
+    internal static unsafe void CleanupAfterFailure(Startup.LanguageSupport* self, Exception innerException)
     {
         try
         {
-            bool isLastReference = Interlocked.Decrement(ref bg) == 0;
+            bool isLastReference = Interlocked.Decrement(ref moduleReferences) == 0;
             InvokeAppExitCallback();
             if (isLastReference)
             {
-                dn();
+                UninitializeModule();
             }
         }
         catch (Exception ex)
         {
-            nu(innerException, ex);
+            ThrowNestedModuleLoadException(innerException, ex);
         }
         catch
         {
-            nu(innerException, null);
+            ThrowNestedModuleLoadException(innerException, null);
         }
     }
 
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    internal static unsafe void InitializeLanguageSupport(c.LanguageSupport* self)
+    internal static unsafe void InitializeLanguageSupport(Startup.LanguageSupport* self)
     {
         bool referenceTaken = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            SetHandleTarget((g*)self, "The C++ module failed to load.\n");
+            SetHandleTarget((ManagedHandle*)self, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
             }
             finally
             {
-                Interlocked.Increment(ref bg);
+                Interlocked.Increment(ref moduleReferences);
                 referenceTaken = true;
             }
 
-            dk(self);
+            InitializeModule(self);
         }
         catch (Exception ex)
         {
@@ -298,7 +298,7 @@ internal partial class NativeBlob
                 CleanupAfterFailure(self, ex);
             }
 
-            ns(GetHandleTarget((g*)self), ex);
+            ThrowModuleLoadException(GetHandleTarget((ManagedHandle*)self), ex);
         }
         catch
         {
@@ -307,23 +307,23 @@ internal partial class NativeBlob
                 CleanupAfterFailure(self, null);
             }
 
-            ns(GetHandleTarget((g*)self), null);
+            ThrowModuleLoadException(GetHandleTarget((ManagedHandle*)self), null);
         }
     }
 
-    internal static unsafe c.LanguageSupport* ConstructLanguageSupport(c.LanguageSupport* self)
+    internal static unsafe Startup.LanguageSupport* ConstructLanguageSupport(Startup.LanguageSupport* self)
     {
-        AllocateHandle((g*)self);
+        AllocateHandle((ManagedHandle*)self);
         return self;
     }
 
-    internal static unsafe void DestroyLanguageSupport(c.LanguageSupport* self)
+    internal static unsafe void DestroyLanguageSupport(Startup.LanguageSupport* self)
     {
-        FreeHandle((g*)self);
+        FreeHandle((ManagedHandle*)self);
     }
 
     [DebuggerStepThrough]
-    internal static unsafe g* AllocateHandle(g* self)
+    internal static unsafe ManagedHandle* AllocateHandle(ManagedHandle* self)
     {
         IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
         *(int*)self = (int)handlePtr.ToPointer();
@@ -331,7 +331,7 @@ internal partial class NativeBlob
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void FreeHandle(g* self)
+    internal static unsafe void FreeHandle(ManagedHandle* self)
     {
         IntPtr handlePtr = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)handlePtr;
@@ -340,7 +340,7 @@ internal partial class NativeBlob
     }
 
     [DebuggerStepThrough]
-    internal static unsafe g* SetHandleTarget(g* self, string t)
+    internal static unsafe ManagedHandle* SetHandleTarget(ManagedHandle* self, string t)
     {
         IntPtr handlePtr = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)handlePtr;
@@ -348,7 +348,7 @@ internal partial class NativeBlob
         return self;
     }
 
-    internal static unsafe string GetHandleTarget(g* self)
+    internal static unsafe string GetHandleTarget(ManagedHandle* self)
     {
         IntPtr handlePtr = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)handlePtr;
@@ -357,18 +357,18 @@ internal partial class NativeBlob
 
     internal static unsafe void RegisterAppDomainExitCallback()
     {
-        _atexit_m_appdomain(&ed);
+        _atexit_m_appdomain(&ProcessExitCallback);
     }
 
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool EnsureInitialized()
     {
-        if (!dz())
+        if (!IsInitialized())
         {
-            dy();
+            Initialize();
         }
-        return dz();
+        return IsInitialized();
     }
 
     [DebuggerStepThrough]
@@ -379,9 +379,9 @@ internal partial class NativeBlob
         if (EnsureInitialized() == expected)
         {
             IntPtr intPtr = Marshal.AllocHGlobal(128);
-            bv = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
-            bw = bv;
-            bu = 32;
+            __onexitbegin_m = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32;
             result = 1;
         }
         return result;
@@ -402,14 +402,14 @@ internal partial class NativeBlob
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void InitGcRoot(c.l* self, object value)
+    internal static unsafe void InitGcRoot(Startup.GcRoot* self, object value)
     {
         *(int*)self = 0;
-        el(self, value);
+        AllocGcRootHandle(self, value);
     }
 
     [DebuggerStepThrough]
-    internal static unsafe ValueType GetGcRootHandle(c.l* self)
+    internal static unsafe ValueType GetGcRootHandle(Startup.GcRoot* self)
     {
         uint handleValue = (uint)*(int*)self;
         if (handleValue != 0)
@@ -423,7 +423,7 @@ internal partial class NativeBlob
     [DebuggerStepThrough]
     internal static ModuleHandle GetThisModuleHandle()
     {
-        return typeof(c.ThisModule).Module.ModuleHandle;
+        return typeof(Startup.ThisModule).Module.ModuleHandle;
     }
 
     [DebuggerStepThrough]

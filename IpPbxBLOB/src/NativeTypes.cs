@@ -248,7 +248,7 @@ public struct SClPrivateUserAttributes
 }
 
 // The C++ start-up types, as the start-up code uses them.
-internal struct g
+internal struct ManagedHandle
 {
     internal int m_Handle;
 }
@@ -261,16 +261,16 @@ internal enum __enative_startup_state
 {
 }
 
-namespace c
+namespace Startup
 {
-    internal struct l
+    internal struct GcRoot
     {
         internal int m_Handle;
     }
 
     internal struct LanguageSupport
     {
-        internal g m_Handle;
+        internal ManagedHandle m_Handle;
     }
 
     internal class ThisModule
