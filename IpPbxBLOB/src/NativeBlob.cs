@@ -457,7 +457,6 @@ internal partial class NativeBlob
         ushort leftChar;
         char* right;
         char rightChar;
-        char nextChar;
         if (*(int*)self != 0)
         {
             rightAddress = (uint)*(int*)str;
@@ -475,11 +474,10 @@ internal partial class NativeBlob
                         {
                             break;
                         }
-                        left += 2 / sizeof(char);
-                        right += 2 / sizeof(char);
-                        nextChar = *left;
-                        leftChar = nextChar;
-                    } while (nextChar != 0);
+                        left++;
+                        right++;
+                        leftChar = *left;
+                    } while (leftChar != 0);
                 }
                 return *left == *right;
             }
@@ -579,7 +577,7 @@ internal partial class NativeBlob
             {
                 do
                 {
-                    ptr += 2U / 2U;
+                    ptr++;
                     length++;
                 }
                 while (*ptr != 0);
@@ -593,20 +591,19 @@ internal partial class NativeBlob
     {
         if (dest != null && src != null)
         {
-            ushort current = *(char*)src;
+            ushort current = *src;
             if (current != 0)
             {
                 do
                 {
                     *dest = current;
-                    src += 2U / 2U;
-                    dest += 2U / 2U;
-                    ushort next = *(char*)src;
-                    current = next;
+                    src++;
+                    dest++;
+                    current = *src;
                 }
                 while (current != 0);
             }
-            *dest = *(char*)src;
+            *dest = *src;
         }
     }
 
@@ -620,10 +617,9 @@ internal partial class NativeBlob
                 do
                 {
                     *(ushort*)dest = current;
-                    src += 2U / 2U;
-                    dest += 2U / 2U;
-                    ushort next = *src;
-                    current = next;
+                    src++;
+                    dest++;
+                    current = *src;
                 }
                 while (current != 0);
             }
@@ -642,7 +638,7 @@ internal partial class NativeBlob
             {
                 do
                 {
-                    end += 2U / 2U;
+                    end++;
                 }
                 while (*end != 0);
             }
@@ -668,28 +664,26 @@ internal partial class NativeBlob
             target = (ushort*)pBuffer;
             if (pBuffer != null)
             {
-                ushort first = (char)(*s);
-                if (first != 0)
+                current = *s;
+                if (current != 0)
                 {
-                    current = first;
                     do
                     {
                         *target = current;
-                        source += 2U / 2U;
-                        target += 2U / 2U;
-                        ushort next = (char)(*source);
-                        current = next;
+                        source++;
+                        target++;
+                        current = *source;
                     }
                     while (current != 0);
                 }
-                *target = (char)(*source);
+                *target = *source;
             }
             end = s;
             if (*s != 0)
             {
                 do
                 {
-                    end += 2U / 2U;
+                    end++;
                 }
                 while (*end != 0);
             }
