@@ -52,28 +52,17 @@ namespace IpPbxBLOB
         {
             if (this != objother)
             {
-                int h = objother.m_iNumberOfProgKeys;
-                m_iNumberOfProgKeys = h;
-                h = objother.m_iRingingToneExternal;
-                m_iRingingToneExternal = h;
-                h = objother.m_iRingingToneInternal;
-                m_iRingingToneInternal = h;
-                h = objother.m_iVolumeOfHandsetSpeaker;
-                m_iVolumeOfHandsetSpeaker = h;
-                h = objother.m_iVolumeOfHandsfreeMicrophone;
-                m_iVolumeOfHandsfreeMicrophone = h;
-                h = objother.m_iVolumeOfHandsfreeSpeaker;
-                m_iVolumeOfHandsfreeSpeaker = h;
-                h = objother.m_iVolumeOfHeadsetSpeaker;
-                m_iVolumeOfHeadsetSpeaker = h;
-                h = objother.m_iVolumeOfRingingToneInternal;
-                m_iVolumeOfRingingToneInternal = h;
-                h = objother.m_iVolumeOfRingingToneExternal;
-                m_iVolumeOfRingingToneExternal = h;
-                String s = objother.m_sPhoneType;
-                m_sPhoneType = s;
-                uint i = objother.m_dwSelfLabelingFlags;
-                m_dwSelfLabelingFlags = i;
+                m_iNumberOfProgKeys = objother.m_iNumberOfProgKeys;
+                m_iRingingToneExternal = objother.m_iRingingToneExternal;
+                m_iRingingToneInternal = objother.m_iRingingToneInternal;
+                m_iVolumeOfHandsetSpeaker = objother.m_iVolumeOfHandsetSpeaker;
+                m_iVolumeOfHandsfreeMicrophone = objother.m_iVolumeOfHandsfreeMicrophone;
+                m_iVolumeOfHandsfreeSpeaker = objother.m_iVolumeOfHandsfreeSpeaker;
+                m_iVolumeOfHeadsetSpeaker = objother.m_iVolumeOfHeadsetSpeaker;
+                m_iVolumeOfRingingToneInternal = objother.m_iVolumeOfRingingToneInternal;
+                m_iVolumeOfRingingToneExternal = objother.m_iVolumeOfRingingToneExternal;
+                m_sPhoneType = objother.m_sPhoneType;
+                m_dwSelfLabelingFlags = objother.m_dwSelfLabelingFlags;
                 try
                 {
                     m_ProgKeySettings = new CProgKeySetting[objother.m_ProgKeySettings.Length];

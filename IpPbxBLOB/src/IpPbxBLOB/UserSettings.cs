@@ -110,7 +110,7 @@ namespace IpPbxBLOB
 			m_szRingingSoundInternal = "";
 			m_szRingingSoundExternal = "";
 
-			SClPrivateUserAttributes* memory = (SClPrivateUserAttributes*) NativeBlob.Allocate (616u);
+			SClPrivateUserAttributes* memory = (SClPrivateUserAttributes*) NativeBlob.Allocate ((uint) sizeof (SClPrivateUserAttributes));
 			bool constructed = false;
 			SClPrivateUserAttributes* blob;
 			try
@@ -388,7 +388,7 @@ namespace IpPbxBLOB
 
 		public unsafe Helper ()
 		{
-			SClPrivateUserAttributes* memory = (SClPrivateUserAttributes*) NativeBlob.Allocate (616u);
+			SClPrivateUserAttributes* memory = (SClPrivateUserAttributes*) NativeBlob.Allocate ((uint) sizeof (SClPrivateUserAttributes));
 			bool constructed = false;
 			SClPrivateUserAttributes* blob;
 			try
