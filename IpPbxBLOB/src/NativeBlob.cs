@@ -773,13 +773,10 @@ internal partial class NativeBlob
                 result = true;
                 break;
             case 2:
-            {
-                byte* ptr3 = *pBuffer;
-                *(int*)((byte*)self + 12) = *(int*)ptr3;
-                *pBuffer = ptr3 + 4;
+                *(int*)((byte*)self + 12) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 3:
                 *pBuffer = ReadWStringFromBuffer((SClWString*)((byte*)self + 16), *pBuffer);
                 result = true;
@@ -787,16 +784,14 @@ internal partial class NativeBlob
             default:
                 if ((uint)(eArrayItemType - 42) <= 2u)
                 {
-                    byte* ptr2 = *pBuffer;
-                    *(int*)((byte*)self + (eArrayItemType - 42) * 4 + 20) = *(int*)ptr2;
-                    *pBuffer = ptr2 + 4;
+                    *(int*)((byte*)self + (eArrayItemType - 42) * 4 + 20) = *(int*)*pBuffer;
+                    *pBuffer += 4;
                     result = true;
                 }
                 else if (eArrayItemType == 65)
                 {
-                    byte* ptr = *pBuffer;
-                    *(int*)((byte*)self + 8) = *(int*)ptr;
-                    *pBuffer = ptr + 4;
+                    *(int*)((byte*)self + 8) = *(int*)*pBuffer;
+                    *pBuffer += 4;
                     result = true;
                 }
                 break;
@@ -882,26 +877,17 @@ internal partial class NativeBlob
                 result = true;
                 break;
             case 1:
-            {
-                byte* intFromBuffer = GetIntFromBuffer(*pBuffer, (int*)((byte*)self + 4));
-                *pBuffer = intFromBuffer;
+                *pBuffer = GetIntFromBuffer(*pBuffer, (int*)((byte*)self + 4));
                 result = true;
                 break;
-            }
             case 2:
-            {
-                byte* intFromBuffer = GetIntFromBuffer(*pBuffer, (int*)((byte*)self + 8));
-                *pBuffer = intFromBuffer;
+                *pBuffer = GetIntFromBuffer(*pBuffer, (int*)((byte*)self + 8));
                 result = true;
                 break;
-            }
             case 3:
-            {
-                byte* intFromBuffer = GetIntFromBuffer(*pBuffer, (int*)((byte*)self + 12));
-                *pBuffer = intFromBuffer;
+                *pBuffer = GetIntFromBuffer(*pBuffer, (int*)((byte*)self + 12));
                 result = true;
                 break;
-            }
             case 4:
                 *pBuffer = ReadWStringFromBuffer((SClWString*)((byte*)self + 16), *pBuffer);
                 result = true;
@@ -913,8 +899,7 @@ internal partial class NativeBlob
             default:
                 if ((uint)(eArrayItemType - 27) <= 5u)
                 {
-                    byte* intFromBuffer = GetIntFromBuffer(*pBuffer, (int*)((byte*)self + (eArrayItemType - 27) * 4 + 24));
-                    *pBuffer = intFromBuffer;
+                    *pBuffer = GetIntFromBuffer(*pBuffer, (int*)((byte*)self + (eArrayItemType - 27) * 4 + 24));
                     result = true;
                 }
                 break;
@@ -1002,19 +987,19 @@ internal partial class NativeBlob
         switch (eArrayItemType - 13)
         {
             case 0:
-                *(byte**)pBuffer = ReadWStringFromBuffer((SClWString*)self, *pBuffer);
+                *pBuffer = ReadWStringFromBuffer((SClWString*)self, *pBuffer);
                 result = true;
                 break;
             case 1:
-                *(byte**)pBuffer = ReadWStringFromBuffer((SClWString*)((byte*)self + 4), *pBuffer);
+                *pBuffer = ReadWStringFromBuffer((SClWString*)((byte*)self + 4), *pBuffer);
                 result = true;
                 break;
             case 2:
-                *(byte**)pBuffer = ReadWStringFromBuffer((SClWString*)((byte*)self + 8), *pBuffer);
+                *pBuffer = ReadWStringFromBuffer((SClWString*)((byte*)self + 8), *pBuffer);
                 result = true;
                 break;
             case 3:
-                *(byte**)pBuffer = ReadWStringFromBuffer((SClWString*)((byte*)self + 12), *pBuffer);
+                *pBuffer = ReadWStringFromBuffer((SClWString*)((byte*)self + 12), *pBuffer);
                 result = true;
                 break;
         }
@@ -1135,7 +1120,7 @@ internal partial class NativeBlob
                 result = true;
                 break;
         }
-        *(byte**)pBuffer = ptr;
+        *pBuffer = ptr;
         return result;
     }
 
@@ -1201,53 +1186,35 @@ internal partial class NativeBlob
         switch (eArrayItemType - 17)
         {
             case 0:
-            {
-                byte* ptr6 = *pBuffer;
-                *(int*)self = *(int*)ptr6;
-                *(byte**)pBuffer = ptr6 + 4;
+                *(int*)self = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 1:
-            {
-                byte* ptr5 = *pBuffer;
-                *(int*)((byte*)self + 4) = *(int*)ptr5;
-                *(byte**)pBuffer = ptr5 + 4;
+                *(int*)((byte*)self + 4) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 2:
-            {
-                byte* ptr4 = *pBuffer;
-                *(int*)((byte*)self + 8) = *(int*)ptr4;
-                *(byte**)pBuffer = ptr4 + 4;
+                *(int*)((byte*)self + 8) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 3:
-            {
-                byte* ptr3 = *pBuffer;
-                *(int*)((byte*)self + 12) = *(int*)ptr3;
-                *(byte**)pBuffer = ptr3 + 4;
+                *(int*)((byte*)self + 12) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 4:
-            {
-                byte* ptr2 = *pBuffer;
-                *(int*)((byte*)self + 16) = *(int*)ptr2;
-                *(byte**)pBuffer = ptr2 + 4;
+                *(int*)((byte*)self + 16) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 5:
-            {
-                byte* ptr = *pBuffer;
-                *(int*)((byte*)self + 20) = *(int*)ptr;
-                *(byte**)pBuffer = ptr + 4;
+                *(int*)((byte*)self + 20) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
         }
         return result;
     }
@@ -1364,21 +1331,15 @@ internal partial class NativeBlob
                 result = true;
                 break;
             case 3:
-            {
-                byte* ptr2 = *pBuffer;
-                *(int*)((byte*)self + 12) = *(int*)ptr2;
-                *(byte**)pBuffer = ptr2 + 4;
+                *(int*)((byte*)self + 12) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 4:
-            {
-                byte* ptr = *pBuffer;
-                *(int*)((byte*)self + 16) = *(int*)ptr;
-                *(byte**)pBuffer = ptr + 4;
+                *(int*)((byte*)self + 16) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
         }
         return result;
     }
@@ -1465,61 +1426,40 @@ internal partial class NativeBlob
         switch (eArrayItemType - 51)
         {
             case 0:
-            {
-                byte* ptr12 = *pBuffer;
-                *(int*)self = *(int*)ptr12;
-                *(byte**)pBuffer = ptr12 + 4;
+                *(int*)self = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 1:
-            {
-                byte* ptr11 = *pBuffer;
-                *(int*)((byte*)self + 4) = *(int*)ptr11;
-                *(byte**)pBuffer = ptr11 + 4;
+                *(int*)((byte*)self + 4) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 2:
-            {
-                byte* ptr10 = *pBuffer;
-                *(int*)((byte*)self + 8) = *(int*)ptr10;
-                *(byte**)pBuffer = ptr10 + 4;
+                *(int*)((byte*)self + 8) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 3:
-            {
-                byte* ptr9 = *pBuffer;
-                *(int*)((byte*)self + 12) = *(int*)ptr9;
-                *(byte**)pBuffer = ptr9 + 4;
+                *(int*)((byte*)self + 12) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 4:
-            {
-                byte* ptr8 = *pBuffer;
-                *(int*)((byte*)self + 16) = *(int*)ptr8;
-                *(byte**)pBuffer = ptr8 + 4;
+                *(int*)((byte*)self + 16) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 5:
-            {
-                byte* ptr7 = *pBuffer;
-                *(int*)((byte*)self + 20) = *(int*)ptr7;
-                *(byte**)pBuffer = ptr7 + 4;
+                *(int*)((byte*)self + 20) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 6:
-            {
-                byte* ptr6 = *pBuffer;
-                *(int*)((byte*)self + 24) = *(int*)ptr6;
-                *(byte**)pBuffer = ptr6 + 4;
+                *(int*)((byte*)self + 24) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 7:
                 *pBuffer = ReadWStringFromBuffer((SClWString*)((byte*)self + 28), *pBuffer);
                 result = true;
@@ -1529,33 +1469,24 @@ internal partial class NativeBlob
                 result = true;
                 break;
             case 9:
-            {
-                byte* ptr5 = *pBuffer;
-                *(int*)((byte*)self + 36) = *(int*)ptr5;
-                *(byte**)pBuffer = ptr5 + 4;
+                *(int*)((byte*)self + 36) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 10:
                 *pBuffer = ReadWStringFromBuffer((SClWString*)((byte*)self + 40), *pBuffer);
                 result = true;
                 break;
             case 11:
-            {
-                byte* ptr4 = *pBuffer;
-                *(int*)((byte*)self + 44) = *(int*)ptr4;
-                *(byte**)pBuffer = ptr4 + 4;
+                *(int*)((byte*)self + 44) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 12:
-            {
-                byte* ptr3 = *pBuffer;
-                *(int*)((byte*)self + 48) = *(int*)ptr3;
-                *(byte**)pBuffer = ptr3 + 4;
+                *(int*)((byte*)self + 48) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
         }
         return result;
     }
@@ -1645,21 +1576,15 @@ internal partial class NativeBlob
         switch (eArrayItemType - 24)
         {
             case 0:
-            {
-                byte* ptr2 = *pBuffer;
-                *(int*)self = *(int*)ptr2;
-                *(byte**)pBuffer = ptr2 + 4;
+                *(int*)self = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
             case 1:
-            {
-                byte* ptr = *pBuffer;
-                *(int*)((byte*)self + 4) = *(int*)ptr;
-                *(byte**)pBuffer = ptr + 4;
+                *(int*)((byte*)self + 4) = *(int*)*pBuffer;
+                *pBuffer += 4;
                 result = true;
                 break;
-            }
         }
         return result;
     }
@@ -1852,7 +1777,7 @@ internal partial class NativeBlob
                 result = true;
                 break;
         }
-        *(byte**)pBuffer = ptr;
+        *pBuffer = ptr;
         return result;
     }
 
