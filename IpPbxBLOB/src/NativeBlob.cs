@@ -374,9 +374,8 @@ internal partial class NativeBlob
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_m()
     {
-        bool expected = true;
         int result = 0;
-        if (EnsureInitialized() == expected)
+        if (EnsureInitialized())
         {
             IntPtr intPtr = Marshal.AllocHGlobal(128);
             __onexitbegin_m = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
@@ -390,8 +389,7 @@ internal partial class NativeBlob
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_app_domain()
     {
-        bool expected = true;
-        if (EnsureInitialized() == expected)
+        if (EnsureInitialized())
         {
             IntPtr intPtr = Marshal.AllocHGlobal(128);
             __onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
