@@ -1634,6 +1634,7 @@ internal partial class NativeBlob
     internal static unsafe SClPhoneSettings* AssignPhoneSettings(SClPhoneSettings* target, SClPhoneSettings* source)
     {
         SetWString((SClWString*)target, (char*)*(int*)source);
+        *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
         AssignProgKeyList((ProgKeyList*)((byte*)target + 8), (ProgKeyList*)((byte*)source + 8));
         *(int*)((byte*)target + 28) = *(int*)((byte*)source + 28);
         *(int*)((byte*)target + 32) = *(int*)((byte*)source + 32);

@@ -226,7 +226,7 @@ namespace IpPbx.Tests
             byte* single = Buffer(out _, 1, 0, 0, 0, 0, 0, 0, 0, 12, 7, 8, 9);
             NativeBlob.ReadPhoneSettingsItem(&assigned, &single, 34);
             NativeBlob.AssignPhoneSettings(&assigned, &phone);
-            Assert.Equal(2, NativeBlob.GetProgKeyListCount(&assigned.m_ProgKeySettings));
+            Assert.Equal((2, 2), (assigned.m_iNumberOfProgKeys, NativeBlob.GetProgKeyListCount(&assigned.m_ProgKeySettings)));
             Assert.Equal(1, ((SClProgKeySetting*)NativeBlob.ListItem(&assigned.m_ProgKeySettings, 0))->m_iKeyNumber);
         }
 

@@ -17,8 +17,11 @@ namespace IpPbx.Tests
             public void Load() => LoadSettings();
         }
 
-        // Managed-only fields, which neither the blob nor the assignment operators carry.
+        // Managed-only fields, which the blob does not carry.
         private static readonly string[] s_ManagedOnly = { "UserBitmapChanged", "UserBitmapFullPath", "UserBitmapPathValidated", "IsRegistered", "Dirty" };
+
+        // Of those, a hot key's registration state, which the assignment operators do not carry either.
+        private static readonly string[] s_NotAssigned = { "IsRegistered", "Dirty" };
 
         private static readonly FieldInfo[] s_Fields = typeof(UserSettings).GetFields(BindingFlags.Public | BindingFlags.Instance);
 
@@ -113,7 +116,7 @@ namespace IpPbx.Tests
         public void SettingClassCopiesTakeTheirFields(Type type)
         {
             BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-            FieldInfo[] fields = type.GetFields(all).Where(f => !s_ManagedOnly.Any(f.Name.EndsWith)).ToArray();
+            FieldInfo[] fields = type.GetFields(all).Where(f => !s_NotAssigned.Any(f.Name.EndsWith)).ToArray();
             object source = Activator.CreateInstance(type, true);
             FillFields(source, fields, 1);
             MethodInfo assign = type.GetMethod("op_Assign", all);
@@ -215,13 +218,14 @@ namespace IpPbx.Tests
             }
         }
 
+        // Odd values, so that every bool field is true and none keeps a new object's value.
         private static void FillFields(object setting, FieldInfo[] fields, int seed)
         {
             for (int index = 0; index < fields.Length; index++)
             {
                 if (fields[index].FieldType.IsValueType || fields[index].FieldType == typeof(string))
                 {
-                    fields[index].SetValue(setting, Value(fields[index].FieldType, seed * 20 + index));
+                    fields[index].SetValue(setting, Value(fields[index].FieldType, seed * 40 + 2 * index + 1));
                 }
                 else if (fields[index].FieldType.IsArray)
                 {

@@ -72,6 +72,9 @@ namespace IpPbxBLOB
                 m_szDialnumber = objother.m_szDialnumber;
                 m_szTitle = objother.m_szTitle;
                 m_szUserBitmap = objother.m_szUserBitmap;
+                m_szUserBitmapFullPath = objother.m_szUserBitmapFullPath;
+                m_bUserBitmapChanged = objother.m_bUserBitmapChanged;
+                m_bUserBitmapPathValidated = objother.m_bUserBitmapPathValidated;
                 m_uKey = objother.m_uKey;
                 m_pHotKeyStruct = new HotKeyStruct(objother.m_pHotKeyStruct);
                 return true;
